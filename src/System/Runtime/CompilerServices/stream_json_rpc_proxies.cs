@@ -1,3 +1,5 @@
+[assembly: global::System.Runtime.CompilerServices.IgnoresAccessChecksTo("StreamJsonRpc")]
+
 namespace System.Runtime.CompilerServices
 {
     /// <summary>
