@@ -5,7 +5,6 @@
 namespace BackEnd.Stubs
 {
     using System.IO;
-    using System.Threading.Tasks;
     using IoTCenter3D.UnityRpc;
 
     public class UnityRpcPeer
