@@ -83,7 +83,6 @@ namespace _proxy_IoTCenter3D.UnityRpc
             }
 
             this.callingMethod?.Invoke(this, "GetVersion");
-            global::StreamJsonRpc.JsonRpc target = this.rpc;
             // The wire name comes from the options transform, so the server may see a name
             // different from "GetVersion".
             string methodName = this.options.MethodNameTransform("GetVersion");
@@ -91,7 +90,7 @@ namespace _proxy_IoTCenter3D.UnityRpc
             // list is sent. In both cases the method takes no arguments.
             if (this.options.ServerRequiresNamedArguments)
             {
-                Task<global::IoTCenter3D.UnityRpc.RpcVersion> result = target.InvokeWithParameterObjectAsync<global::IoTCenter3D.UnityRpc.RpcVersion>(methodName, (object)null, System.Threading.CancellationToken.None);
+                Task<global::IoTCenter3D.UnityRpc.RpcVersion> result = this.rpc.InvokeWithParameterObjectAsync<global::IoTCenter3D.UnityRpc.RpcVersion>(methodName, null, System.Threading.CancellationToken.None);
                 // CalledMethod fires once the request has been started, not once it completes; the
                 // returned task may still be pending or fail later.
                 this.calledMethod?.Invoke(this, "GetVersion");
@@ -99,7 +98,7 @@ namespace _proxy_IoTCenter3D.UnityRpc
             }
             else
             {
-                Task<global::IoTCenter3D.UnityRpc.RpcVersion> result = target.InvokeWithCancellationAsync<global::IoTCenter3D.UnityRpc.RpcVersion>(methodName, (System.Collections.Generic.IReadOnlyList<object>)null, (System.Collections.Generic.IReadOnlyList<System.Type>)null, System.Threading.CancellationToken.None);
+                Task<global::IoTCenter3D.UnityRpc.RpcVersion> result = this.rpc.InvokeWithCancellationAsync<global::IoTCenter3D.UnityRpc.RpcVersion>(methodName, null, null, System.Threading.CancellationToken.None);
                 this.calledMethod?.Invoke(this, "GetVersion");
                 return result;
             }
