@@ -46,7 +46,7 @@ namespace _proxy_IoTCenter3D.UnityRpc
         /// Reports disposed when either this proxy or the underlying connection has been disposed,
         /// so a closed JsonRpc shows up here even if this proxy was never disposed.
         /// </summary>
-        bool Microsoft.IDisposableObservable.IsDisposed => this.disposed || ((global::Microsoft.IDisposableObservable)this.rpc).IsDisposed;
+        bool Microsoft.IDisposableObservable.IsDisposed => this.disposed || this.rpc.IsDisposed;
 
         /// <summary>
         /// Idempotent: a second call returns at once, so onDispose or the connection's Dispose runs
@@ -68,7 +68,7 @@ namespace _proxy_IoTCenter3D.UnityRpc
             }
             else
             {
-                ((IDisposable)this.rpc).Dispose();
+                this.rpc.Dispose();
             }
         }
 

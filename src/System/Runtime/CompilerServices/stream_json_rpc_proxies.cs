@@ -136,7 +136,7 @@ namespace _proxy_IoTCenterHost.UnityRpc.SharedInterface
         global::StreamJsonRpc.JsonRpc global::StreamJsonRpc.IJsonRpcClientProxy.JsonRpc => this.rpc;
     
         /// <inheritdoc />
-        bool global::Microsoft.IDisposableObservable.IsDisposed => this.disposed || ((global::Microsoft.IDisposableObservable)this.rpc).IsDisposed;
+        bool global::Microsoft.IDisposableObservable.IsDisposed => this.disposed || this.rpc.IsDisposed;
     
         /// <inheritdoc cref="global::IoTCenterHost.UnityRpc.SharedInterface.IUnityAccountService.Login(System.String, System.String, System.Int32)" />
         global::System.Threading.Tasks.Task global::IoTCenterHost.UnityRpc.SharedInterface.IUnityAccountService.Login(global::System.String user, global::System.String pwd, global::System.Int32 clientType)
@@ -288,7 +288,7 @@ namespace _proxy_IoTCenterHost.UnityRpc.SharedInterface
         global::StreamJsonRpc.JsonRpc global::StreamJsonRpc.IJsonRpcClientProxy.JsonRpc => this.rpc;
     
         /// <inheritdoc />
-        bool global::Microsoft.IDisposableObservable.IsDisposed => this.disposed || ((global::Microsoft.IDisposableObservable)this.rpc).IsDisposed;
+        bool global::Microsoft.IDisposableObservable.IsDisposed => this.disposed || this.rpc.IsDisposed;
     
         /// <inheritdoc cref="global::IoTCenterHost.UnityRpc.SharedInterface.IUnityClientService.SendMessage(System.String)" />
         global::System.Threading.Tasks.Task global::IoTCenterHost.UnityRpc.SharedInterface.IUnityClientService.SendMessage(global::System.String message)
